@@ -594,6 +594,7 @@ _Clog_UniqueId};
 	#endregion
 
 
+#if SITE_ENTITIES // lists of entities defined only in the full site, left out of this build
 	#region Model List for ManageMenu
 
 	/// <summary>
@@ -637,6 +638,8 @@ _Clog_UniqueId};
 	{
 	}
 	#endregion
+
+#endif
 
 	#region Model List for MobileAD
 

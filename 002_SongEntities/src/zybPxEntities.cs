@@ -1,4 +1,3 @@
-using FenmeZo.Data;
 
 namespace Song.Entities
 {

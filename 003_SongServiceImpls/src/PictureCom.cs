@@ -11,7 +11,6 @@ using NBear.Data;
 using Song.Entities;
 using Song.ServiceInterfaces;
 using Song.Parameters;
-using Song.Extend;
 using Song.CustomControl;
 
 namespace Song.ServiceImpls

@@ -158,7 +158,7 @@ namespace Song.ServiceImpls
                     Gateway.Default.Delete<PictureCategory>(PictureCategory._.Pc_Id == entity.Pc_Id, tran);
 
                     //将图片相册归属于未分类
-                    Gateway.Default.Update<PictureInfo>(new PropertyItem[] { PictureAlbum._.Pc_Id }, new object[] { 0 },
+                    Gateway.Default.Update<PictureAlbum>(new PropertyItem[] { PictureAlbum._.Pc_Id }, new object[] { 0 },
                         PictureAlbum._.Pc_Id == entity.Pc_Id, tran);
 
                     //commit

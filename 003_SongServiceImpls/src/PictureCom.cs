@@ -647,7 +647,7 @@ namespace Song.ServiceImpls
             PictureAlbum pa = Gateway.Default.From<PictureAlbum>().Where(PictureAlbum._.Pa_UniqueId == entity.Pa_UniqueId).ToFirst<PictureAlbum>();
             if (pa != null)
             {
-                entity.Pa_Name = pa.Pc_Name;
+                entity.Pa_Name = pa.Pa_Name;
             }
 
             return Gateway.Default.Save<PictureInfo>(entity);
@@ -665,7 +665,7 @@ namespace Song.ServiceImpls
                 PictureAlbum pa = Gateway.Default.From<PictureAlbum>().Where(PictureAlbum._.Pa_UniqueId == entity.Pa_UniqueId).ToFirst<PictureAlbum>();
                 if (pa != null)
                 {
-                    entity.Pa_Name = pa.Pc_Name;
+                    entity.Pa_Name = pa.Pa_Name;
                 }
             }
             Gateway.Default.Save<PictureInfo>(entity);

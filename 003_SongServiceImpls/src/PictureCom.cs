@@ -158,7 +158,7 @@ namespace Song.ServiceImpls
                     Gateway.Default.Delete<PictureCategory>(PictureCategory._.Pc_Id == entity.Pc_Id, tran);
 
                     //将图片相册归属于未分类
-                    Gateway.Default.Update<PictureInfo>(new PropertyItem[] { PictureAlbum._.Pc_Id }, new object[] { 0 },
+                    Gateway.Default.Update<PictureAlbum>(new PropertyItem[] { PictureAlbum._.Pc_Id }, new object[] { 0 },
                         PictureAlbum._.Pc_Id == entity.Pc_Id, tran);
 
                     //commit
@@ -647,7 +647,7 @@ namespace Song.ServiceImpls
             PictureAlbum pa = Gateway.Default.From<PictureAlbum>().Where(PictureAlbum._.Pa_UniqueId == entity.Pa_UniqueId).ToFirst<PictureAlbum>();
             if (pa != null)
             {
-                entity.Pa_Name = pa.Pc_Name;
+                entity.Pa_Name = pa.Pa_Name;
             }
 
             return Gateway.Default.Save<PictureInfo>(entity);
@@ -665,7 +665,7 @@ namespace Song.ServiceImpls
                 PictureAlbum pa = Gateway.Default.From<PictureAlbum>().Where(PictureAlbum._.Pa_UniqueId == entity.Pa_UniqueId).ToFirst<PictureAlbum>();
                 if (pa != null)
                 {
-                    entity.Pa_Name = pa.Pc_Name;
+                    entity.Pa_Name = pa.Pa_Name;
                 }
             }
             Gateway.Default.Save<PictureInfo>(entity);

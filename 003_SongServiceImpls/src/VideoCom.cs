@@ -456,7 +456,7 @@ namespace Song.ServiceImpls
             VideoAlbum va = Gateway.Default.From<VideoAlbum>().Where(Entities.VideoAlbum._.Va_UniqueId == entity.Va_UniqueId).ToFirst<VideoAlbum>();
 
             if (va != null) { 
-                 entity.Va_Name = va.Vs_Name;
+                 entity.Va_Name = va.Va_Name;
             }
             return Gateway.Default.Save<VideoInfo>(entity);
         }
@@ -470,7 +470,7 @@ namespace Song.ServiceImpls
                 VideoAlbum va = Gateway.Default.From<VideoAlbum>().Where(Entities.VideoAlbum._.Va_UniqueId == entity.Va_UniqueId).ToFirst<VideoAlbum>();
                 if (va != null)
                 {
-                    entity.Va_Name = va.Vs_Name;
+                    entity.Va_Name = va.Va_Name;
                 }
             }
             Gateway.Default.Save<VideoInfo>(entity);

@@ -66,7 +66,7 @@ namespace FenmeZo.Data.Generete
             Match m = null;
             foreach (string item in arr)
             {
-                m = new Regex("(?<=" + item.Trim() + "=).[^;]*(?=;)", RegexOptions.IgnoreCase).Match(_constr);
+                m = new Regex("(?<=" + item.Trim() + "=).[^;]*(?=;|$)", RegexOptions.IgnoreCase).Match(_constr);
                 if (m.Success)
                 {
                     str = m.Groups[0].Value;

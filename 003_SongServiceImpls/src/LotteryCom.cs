@@ -256,7 +256,7 @@ namespace Song.ServiceImpls
             //一个用户可以参加多次,最多次数由配置项决定
             object cntObj = Gateway.Default.Sum<CardVisitorLogs>(CardVisitorLogs._.Clog_UniqueId == cookieUId, CardVisitorLogs._.Clog_LotteryCount);
             int cnt = Convert.ToInt32(cntObj);
-            if (cnt > lotteryTimes)
+            if (cnt >= lotteryTimes)
                 throw new Exception("一个手机用户，最多抽" + lotteryTimes + "次");
 
             //标记日志中为抽奖用户

@@ -40,7 +40,7 @@ namespace Song.Tests
         // ---- Sorts ----
 
         [TestMethod]
-        public void SortAdd_GoesLast()
+        public void SortAddGoesLast()
         {
             int a = Sort("A"), b = Sort("B");
             Assert.AreEqual(1, Svc.SortSingle(a).Vs_Tax);
@@ -48,7 +48,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void SortSave_CarriesRenameToItsAlbums()
+        public void SortSaveCarriesRenameToItsAlbums()
         {
             int s = Sort("A"), other = Sort("B");
             int mine = Album(s, "x", "u1"), theirs = Album(other, "y", "u2");
@@ -61,7 +61,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void SortSaveOrder_SetsParentAndOrder()
+        public void SortSaveOrderSetsParentAndOrder()
         {
             int a = Sort("A"), b = Sort("B");
             Svc.SortSaveOrder("<nodes><n id=\"" + a + "\" pid=\"" + b + "\" tax=\"7\"/><n id=\"999\" pid=\"0\" tax=\"1\"/></nodes>");
@@ -71,7 +71,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void SortSaveOrder_BadNode_RollsBackAllAndThrows()
+        public void SortSaveOrderBadNodeRollsBackAllAndThrows()
         {
             int a = Sort("A"), b = Sort("B");
             Assert.ThrowsException<FormatException>(() => Svc.SortSaveOrder(
@@ -81,7 +81,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void SortDelete_ByEntityAndById_MovesItsAlbumsToSortZero()
+        public void SortDeleteByEntityAndByIdMovesItsAlbumsToSortZero()
         {
             int a = Sort("A"), b = Sort("B"), c = Sort("C");
             int albumA = Album(a, "x", "u1"), albumB = Album(b, "y", "u2"), albumC = Album(c, "z", "u3");
@@ -96,7 +96,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void SortSingle_ById()
+        public void SortSingleById()
         {
             int a = Sort("A");
             Assert.AreEqual("A", Svc.SortSingle(a).Vs_Name);
@@ -104,7 +104,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void SortRemoveUpDown_SwapWithNeighbour_FalseAtTheEnd()
+        public void SortRemoveUpDownSwapWithNeighbourFalseAtTheEnd()
         {
             int a = Sort("A"), b = Sort("B"), c = Sort("C");
             Assert.IsTrue(Svc.SortRemoveUp(c));
@@ -117,7 +117,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void SortAll_ThreeOverloads()
+        public void SortAllThreeOverloads()
         {
             Sort("A"); Sort("B", show: false); Sort("C", use: false);
             Func<VideoSort[], string> names = all => string.Join(",", all.Select(s => s.Vs_Name));
@@ -131,7 +131,7 @@ namespace Song.Tests
         // ---- Albums ----
 
         [TestMethod]
-        public void AlbumAdd_GoesLast_TakesItsSortName()
+        public void AlbumAddGoesLastTakesItsSortName()
         {
             int s = Sort("Films");
             int a = Album(s, "x", "u1"), b = Album(s, "y", "u2");
@@ -141,7 +141,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void AlbumSave_CarriesNameToItsVideos()
+        public void AlbumSaveCarriesNameToItsVideos()
         {
             int a = Album(0, "x", "u1"), b = Album(0, "y", "u2");
             int mine = Video(a, "u1", "v1"), theirs = Video(b, "u2", "v2");
@@ -154,7 +154,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void AlbumDelete_RemovesItsVideosAndTheirFiles()
+        public void AlbumDeleteRemovesItsVideosAndTheirFiles()
         {
             int a = Album(0, "x", "u1"), b = Album(0, "y", "u2");
             string f1 = Upload("Video", "a1.flv"), f2 = Upload("Video", "a2.flv"), f3 = Upload("Video", "b1.flv");
@@ -172,7 +172,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void AlbumSingle_ByIdByNameAndShownByUniqueId()
+        public void AlbumSingleByIdByNameAndShownByUniqueId()
         {
             int a = Album(0, "x", "u1", show: false);
             Assert.AreEqual("x", Svc.AlbumSingle(a).Va_Name);
@@ -184,7 +184,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void AlbumRemoveUpDown_SwapWithNeighbour_FalseAtTheEnd()
+        public void AlbumRemoveUpDownSwapWithNeighbourFalseAtTheEnd()
         {
             int a = Album(0, "x", "u1"), b = Album(0, "y", "u2"), c = Album(0, "z", "u3");
             Assert.IsTrue(Svc.AlbumRemoveUp(c));
@@ -197,7 +197,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void AlbumAll_BySortShownAndCount()
+        public void AlbumAllBySortShownAndCount()
         {
             int s = Sort("A"), t = Sort("B");
             Album(s, "x", "u1"); Album(s, "y", "u2", show: false); Album(t, "z", "u3");
@@ -213,7 +213,7 @@ namespace Song.Tests
         // ---- Videos ----
 
         [TestMethod]
-        public void VideoAdd_GoesLast_TakesItsAlbumName()
+        public void VideoAddGoesLastTakesItsAlbumName()
         {
             int s = Sort("Films");
             int a = Album(s, "Holiday", "u1");
@@ -224,7 +224,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void VideoSave_SavesAndFillsAnEmptyAlbumName()
+        public void VideoSaveSavesAndFillsAnEmptyAlbumName()
         {
             int a = Album(Sort("Films"), "Holiday", "u1");
             int v = Video(a, "u1", "v1");
@@ -237,7 +237,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void OwnerNames_AreCopiedOnlyFromAnOwnerThatExists_OrIntoAnEmptyName()
+        public void OwnerNamesAreCopiedOnlyFromAnOwnerThatExistsOrIntoAnEmptyName()
         {
             VideoAlbum album = new VideoAlbum { Vs_Id = 99, Vs_Name = "own", Va_Name = "x" };
             Assert.AreEqual("own", Svc.AlbumSingle(Svc.AlbumAdd(album)).Vs_Name);
@@ -251,7 +251,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void VideoDelete_ByEntityAndById_RemovesRowAndFile()
+        public void VideoDeleteByEntityAndByIdRemovesRowAndFile()
         {
             int a = Album(0, "x", "u1");
             string f1 = Upload("Video", "v1.flv"), f2 = Upload("Video", "v2.flv");
@@ -266,7 +266,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void VideoIsDeleteAndRecover_OnlyFlipTheFlag()
+        public void VideoIsDeleteAndRecoverOnlyFlipTheFlag()
         {
             int a = Album(0, "x", "u1");
             string f = Upload("Video", "v1.flv");
@@ -280,7 +280,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void VideoSingle_ById()
+        public void VideoSingleById()
         {
             int v = Video(Album(0, "x", "u1"), "u1", "v1", "v1.flv");
             Assert.AreEqual("v1.flv", Svc.VideoSingle(v).Vi_FilePath);
@@ -288,7 +288,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void VideoSetCover_OneCoverPerAlbum_AlbumTakesItsPaths()
+        public void VideoSetCoverOneCoverPerAlbumAlbumTakesItsPaths()
         {
             int a = Album(0, "x", "u1"), b = Album(0, "y", "u2");
             int v1 = Video(a, "u1", "v1", "1.flv"), v2 = Video(a, "u1", "v2", "2.flv"), w = Video(b, "u2", "w", "3.flv");
@@ -304,7 +304,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void GetVideo_ByAlbum()
+        public void GetVideoByAlbum()
         {
             int a = Album(0, "x", "u1"), b = Album(0, "y", "u2");
             Video(a, "u1", "v1"); Video(b, "u2", "w"); Video(a, "u1", "v2");
@@ -312,7 +312,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void GetVideo_FiltersCountAndOrder()
+        public void GetVideoFiltersCountAndOrder()
         {
             int a = Album(0, "x", "u1"), b = Album(0, "y", "u2");
             int v1 = Video(a, "u1", "apple"), v2 = Video(a, "u1", "banana");
@@ -327,7 +327,7 @@ namespace Song.Tests
         }
 
         [TestMethod]
-        public void GetVideoPager_ThreeOverloads_PageAndCount()
+        public void GetVideoPagerThreeOverloadsPageAndCount()
         {
             int a = Album(0, "x", "u1"), b = Album(0, "y", "u2");
             Video(a, "u1", "v1"); Video(a, "u1", "v2"); Video(a, "u1", "v3", show: false); Video(b, "u2", "w");

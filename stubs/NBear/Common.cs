@@ -22,7 +22,6 @@ namespace NBear.Common
     /// <summary>An entity class mapped to a table.</summary>
     public class EntityConfiguration
     {
-        public string Name { get; internal set; }
         public string MappingName { get; internal set; }
         public PropertyConfiguration[] Properties { get; internal set; }
 
@@ -40,14 +39,12 @@ namespace NBear.Common
                     Name = e.GetAttribute("name"),
                     PropertyType = e.GetAttribute("type"),
                     MappingName = e.GetAttribute("mappingName"),
-                    SqlType = e.GetAttribute("sqlType"),
                     IsPrimaryKey = e.GetAttribute("isPrimaryKey") == "true",
                     IsReadOnly = e.GetAttribute("isReadOnly") == "true",
                 });
             }
             return new EntityConfiguration
             {
-                Name = root.GetAttribute("name"),
                 MappingName = root.GetAttribute("mappingName"),
                 Properties = properties.ToArray(),
             };
@@ -70,7 +67,6 @@ namespace NBear.Common
         public string Name { get; internal set; }
         public string PropertyType { get; internal set; }
         public string MappingName { get; internal set; }
-        public string SqlType { get; internal set; }
         public bool IsPrimaryKey { get; internal set; }
         public bool IsReadOnly { get; internal set; }
     }

@@ -82,6 +82,8 @@ namespace Song.Tests
         {
             WebConfig("<connectionStrings>\n  <add name=\"FenmeZoKeji\" connectionString=\"Server=.;Database=song;\" />\n</connectionStrings>");
             Assert.AreEqual("Server=.;Database=song;", ConnString.DefaultConn);
+            WebConfig("<connectionStrings>\n  <!-- site -->\n  <clear />\n  <add name=\"a\" connectionString=\"Server=a;\" />\n  <add name=\"b\" connectionString=\"Server=b;\" />\n</connectionStrings>");
+            Assert.AreEqual("Server=a;", ConnString.DefaultConn);
         }
 
         [TestMethod]
@@ -122,6 +124,16 @@ namespace Song.Tests
             Assert.AreEqual("Server=b;", (string)add.Attribute("connectionString"));
             Assert.AreEqual("FenmeZo.Data.SqlServer9.SqlServer9Provider", (string)add.Attribute("providerName"));
             Assert.AreEqual("5", (string)add.Attribute("timeout"));
+
+            WebConfig("<connectionStrings><clear /></connectionStrings>");
+            ConnString.SaveToWebConfig("Server=c;");
+            Assert.AreEqual("Server=c;", ConnString.DefaultConn);
+
+            WebConfig("<connectionStrings><clear /><add name=\"a\" connectionString=\"old\" /><add name=\"b\" connectionString=\"keep\" /></connectionStrings>");
+            ConnString.SaveToWebConfig("Server=d;");
+            XElement conns = XDocument.Load("web.config").Root.Element("connectionStrings");
+            Assert.IsNotNull(conns.Element("clear"));
+            CollectionAssert.AreEqual(new[] { "Server=d;", "keep" }, conns.Elements("add").Select(e => (string)e.Attribute("connectionString")).ToArray());
 
             File.Delete("web.config");
             Assert.ThrowsException<Exception>(() => ConnString.SaveToWebConfig("Server=c;"));

@@ -114,7 +114,7 @@ namespace FenmeZo.Data.Generete
                 XmlNode connNodes = doc.SelectSingleNode("configuration/connectionStrings");
                 if (connNodes != null)
                 {
-                    XmlNode connNode = connNodes.FirstChild;//当前连接信息
+                    XmlNode connNode = connNodes.SelectSingleNode("add");//当前连接信息
                     if (connNode == null)
                     {
                         return "";
@@ -128,8 +128,8 @@ namespace FenmeZo.Data.Generete
                     {
                         xmlPath = connNodes.InnerXml;
                     }
-                    doc.LoadXml(xmlPath);
-                    connNode = doc.SelectSingleNode("add");
+                    doc.LoadXml("<connectionStrings>" + xmlPath + "</connectionStrings>");
+                    connNode = doc.SelectSingleNode("connectionStrings/add");
                     connStr = connNode.Attributes["connectionString"].Value;//取出数据库连接字符
                 }
                 return connStr;
@@ -159,7 +159,7 @@ namespace FenmeZo.Data.Generete
                 connNodes = webDoc.CreateElement("connectionStrings");
                 webNode.AppendChild(connNodes);
             }
-            XmlNode root = connNodes.FirstChild;//当前连接信息
+            XmlNode root = connNodes.SelectSingleNode("add");//当前连接信息
             if (root == null)
             {
                 root = webDoc.CreateElement("add");
@@ -169,8 +169,8 @@ namespace FenmeZo.Data.Generete
 
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.LoadXml(connNodes.InnerXml);//与指定 XML 片段具有相同的上下文的 XmlDocument。
-            XmlNode connNode = doc.SelectSingleNode("add");
+            doc.LoadXml("<connectionStrings>" + connNodes.InnerXml + "</connectionStrings>");//与指定 XML 片段具有相同的上下文的 XmlDocument。
+            XmlNode connNode = doc.SelectSingleNode("connectionStrings/add");
 
 
             if (connNode != null)
@@ -208,7 +208,7 @@ namespace FenmeZo.Data.Generete
                 }
                 #endregion
             }
-            connNodes.InnerXml = doc.InnerXml;
+            connNodes.InnerXml = doc.DocumentElement.InnerXml;
             webDoc.Save(webPath);
         }
     }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Web;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Mono.Data.Sqlite;
 using NBear.Data;
 using NBear.IoC.Service;
 using Song.Entities;
@@ -217,6 +218,25 @@ namespace Song.Tests
             Assert.AreEqual(l.Lott_ID, log.Lott_ID);
             Assert.IsTrue(log.Clog_IsLotteryWon);
             Assert.AreEqual(prize.LPri_ID, log.LPri_ID);
+        }
+
+        [TestMethod]
+        public void LotteryStartFailsWhenTheWinCannotBeStored()
+        {
+            Lottery l = Running();
+            LotteryPrize prize = AddPrize(l.Lott_Uid, 1, 20000);
+            Visit("u1", 0);
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(BaseDir, "song.db")))
+            {
+                connection.Open();
+                using (SqliteCommand command = connection.CreateCommand())
+                {
+                    command.CommandText = "DROP TABLE LOTTERYWON";
+                    command.ExecuteNonQuery();
+                }
+            }
+            Assert.ThrowsException<SqliteException>(() => Service.LotteryStart(l.Lott_ID, "13800000001"));
+            Assert.AreEqual(0, Service.PrizeSingle(prize.LPri_ID).LPri_SuccessCount);
         }
 
         [TestMethod]

@@ -39,6 +39,7 @@ namespace Song.ServiceImpls
                 catch
                 {
                     transaction.Rollback();
+                    throw;
                 }
                 finally
                 {
@@ -70,6 +71,7 @@ namespace Song.ServiceImpls
                 catch
                 {
                     transaction.Rollback();
+                    throw;
                 }
                 finally
                 {
@@ -124,6 +126,7 @@ namespace Song.ServiceImpls
             catch
             {
                 transaction.Rollback();
+                throw;
             }
             finally
             {
@@ -328,6 +331,7 @@ namespace Song.ServiceImpls
                     catch
                     {
                         transaction.Rollback();
+                        throw;
                     }
                     finally
                     {
@@ -348,7 +352,7 @@ namespace Song.ServiceImpls
         {
             int maxnum = 10000;
             int rateint = (int)rate;
-            while (rate.ToString().IndexOf(".") > -1)
+            while (rate.ToString(System.Globalization.CultureInfo.InvariantCulture).IndexOf(".") > -1)
             {
                 rate = rate * 10.0;
                 maxnum *= 10;

@@ -266,7 +266,8 @@ namespace Song.ServiceImpls
         public void ArticleDelete(int identify)
         {
             Song.Entities.Article entity = ArticleSingle(identify);
-            // Passes whatever ArticleSingle returns, including null when no article has that id.
+            // No article has that id: nothing to delete.
+            if (entity == null) return;
             ArticleDelete(entity);
         }
 

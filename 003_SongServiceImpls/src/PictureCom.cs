@@ -533,6 +533,7 @@ namespace Song.ServiceImpls
                 catch
                 {
                     tran.Rollback();
+                    throw;
                 }
             }
             finally
@@ -576,6 +577,7 @@ namespace Song.ServiceImpls
                 catch
                 {
                     tran.Rollback();
+                    throw;
                 }
             }
             finally

@@ -377,6 +377,7 @@ namespace Song.ServiceImpls
             catch
             {
                 tran.Rollback();
+                throw;
             }
             finally
             {
@@ -407,6 +408,7 @@ namespace Song.ServiceImpls
             catch
             {
                 tran.Rollback();
+                throw;
             }
             finally
             {
@@ -537,14 +539,15 @@ namespace Song.ServiceImpls
         /// </summary>
         public void VideoSetCover(int paid, int pid)
         {
-            Gateway.Default.Update<VideoInfo>(
-                new PropertyItem[] { Entities.VideoInfo._.Vi_IsCover },
-                new object[] { false },
-                Entities.VideoInfo._.Va_Id == paid
-                );
             DbTransaction tran = Gateway.Default.BeginTransaction();
             try
             {
+                Gateway.Default.Update<VideoInfo>(
+                    new PropertyItem[] { Entities.VideoInfo._.Vi_IsCover },
+                    new object[] { false },
+                    Entities.VideoInfo._.Va_Id == paid,
+                    tran
+                    );
                 Gateway.Default.Update<VideoInfo>(
                     new PropertyItem[] { Entities.VideoInfo._.Vi_IsCover },
                     new object[] { true },

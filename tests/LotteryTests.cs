@@ -226,15 +226,7 @@ namespace Song.Tests
             Lottery l = Running();
             LotteryPrize prize = AddPrize(l.Lott_Uid, 1, 20000);
             Visit("u1", 0);
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(BaseDir, "song.db")))
-            {
-                connection.Open();
-                using (SqliteCommand command = connection.CreateCommand())
-                {
-                    command.CommandText = "DROP TABLE LOTTERYWON";
-                    command.ExecuteNonQuery();
-                }
-            }
+            Execute("DROP TABLE LOTTERYWON");
             Assert.ThrowsException<SqliteException>(() => Service.LotteryStart(l.Lott_ID, "13800000001"));
             Assert.AreEqual(0, Service.PrizeSingle(prize.LPri_ID).LPri_SuccessCount);
         }

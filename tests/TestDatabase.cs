@@ -16,14 +16,19 @@ namespace Song.Tests
         [TestInitialize]
         public void MakeDatabase()
         {
-            string db = Path.Combine(BaseDir, "song.db");
-            File.Delete(db);
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + db))
+            File.Delete(Path.Combine(BaseDir, "song.db"));
+            Execute(File.ReadAllText(Path.Combine(BaseDir, "schema.sql")));
+        }
+
+        /// <summary>Runs SQL on the test database straight, past the services.</summary>
+        protected static void Execute(string sql)
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(BaseDir, "song.db")))
             {
                 connection.Open();
                 using (SqliteCommand command = connection.CreateCommand())
                 {
-                    command.CommandText = File.ReadAllText(Path.Combine(BaseDir, "schema.sql"));
+                    command.CommandText = sql;
                     command.ExecuteNonQuery();
                 }
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.IO;
-using FenmeZo.Data.Generete;
 namespace FenmeZo.Data.Generete
 {
     /// <summary>

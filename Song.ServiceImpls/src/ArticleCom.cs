@@ -2,7 +2,6 @@ using System;
 using Song.ServiceInterfaces;
 using NBear.Data;
 using Song.Entities;
-using Song.ServiceInterfaces;
 using NBear.Common;
 using NBear.IoC.Service;
 using ArticleCol = Song.Entities.ArticleColumn;
@@ -64,7 +63,6 @@ namespace Song.ServiceImpls
             {
                 doc.LoadXml(xml);
                 XmlNodeList nodes = doc.SelectSingleNode("nodes").ChildNodes;
-                XmlNode parent = doc.SelectSingleNode("nodes");
                 Int32 ac_id;//分类ID
                 Int32 ac_pid;//上级分类ID
                 Int32 ac_tax;// 排序
@@ -176,7 +174,7 @@ namespace Song.ServiceImpls
             // An unset IsArticlePurview parameter counts as enabled.
             bool? perflag = Song.Parameters.Global.Value["IsArticlePurview"].Boolean;
             DataSet ds;
-            if (perflag == null || (bool)perflag == true)//"是否启用内容分类权限" 检查
+            if (perflag == null || perflag == true)//"是否启用内容分类权限" 检查
             {
                 // With permissions on, only categories linked to the department through
                 // Depart_ArtColumn are returned. Otherwise every category is returned.
@@ -191,8 +189,7 @@ namespace Song.ServiceImpls
                     .OrderBy(ArticleCol._.Ac_Tax.Asc).ToDataSet();
             }
             if (ds.Tables.Count > 0) {
-                DataTable table= ds.Tables[0];
-                return table;
+                return ds.Tables[0];
             }
             // Returns null rather than an empty table when the query yields no table.
             return null;
@@ -209,7 +206,6 @@ namespace Song.ServiceImpls
             ArticleCol ac = ColumnSingle(entity.Ac_Id);
             // If the category does not exist, the caller's Ac_Name is kept as given.
             if (ac != null) entity.Ac_Name = ac.Ac_Name;
-            SystemParaCom spc = new SystemParaCom();
             return Gateway.Default.Save<Song.Entities.Article>(entity);
         }
 
@@ -383,7 +379,7 @@ namespace Song.ServiceImpls
                 bool? perflag = Song.Parameters.Global.Value["IsArticlePurview"].Boolean;
                 // The department filter applies only when category permissions are on or unset.
                 // Otherwise depId is ignored.
-                if (perflag == null || (bool)perflag==true)//"是否启用内容分类权限" 为真，检查发布者权限
+                if (perflag == null || perflag==true)//"是否启用内容分类权限" 为真，检查发布者权限
                 {
                     wc.And(Art._.Dep_Id == depId);
                 }

@@ -86,8 +86,7 @@ namespace Song.ServiceImpls
             WhereClip wc = MobileAD._.Md_Id != -1;
             countSum = Gateway.Default.Count<MobileAD>(wc);
             // The index starts at 1: index 2 with size 10 skips the first 10 rows.
-            MobileAD[] ads = Gateway.Default.From < MobileAD>().Where(wc).OrderBy(MobileAD._.Md_CrtTime.Desc).ToArray<MobileAD>(size, (index - 1) * size);
-            return ads;
+            return Gateway.Default.From<MobileAD>().Where(wc).OrderBy(MobileAD._.Md_CrtTime.Desc).ToArray<MobileAD>(size, (index - 1) * size);
         }
 
         #endregion

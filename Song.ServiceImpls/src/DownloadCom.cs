@@ -125,14 +125,14 @@ namespace Song.ServiceImpls
         {
             DownloadCategory entity = Gateway.Default.From<DownloadCategory>().Where(DownloadCategory._.Dc_Id == id).ToFirst<DownloadCategory>();
             int Dc_Tax = entity.Dc_Tax;
-            // Despite its name, upEntity here holds the neighbour with the nearest larger Dc_Tax.
-            // If there is none, the category is already last.
-            DownloadCategory upEntity = Gateway.Default.From<DownloadCategory>().Where(DownloadCategory._.Dc_Tax > Dc_Tax).OrderBy(DownloadCategory._.Dc_Tax.Asc).ToFirst<DownloadCategory>();
-            if (upEntity == null) { return false; }
-            entity.Dc_Tax = upEntity.Dc_Tax;
-            upEntity.Dc_Tax = Dc_Tax;
+            // downEntity is the neighbour with the nearest larger Dc_Tax. If there is none, the
+            // category is already last.
+            DownloadCategory downEntity = Gateway.Default.From<DownloadCategory>().Where(DownloadCategory._.Dc_Tax > Dc_Tax).OrderBy(DownloadCategory._.Dc_Tax.Asc).ToFirst<DownloadCategory>();
+            if (downEntity == null) { return false; }
+            entity.Dc_Tax = downEntity.Dc_Tax;
+            downEntity.Dc_Tax = Dc_Tax;
             Gateway.Default.Save<DownloadCategory>(entity);
-            Gateway.Default.Save<DownloadCategory>(upEntity);
+            Gateway.Default.Save<DownloadCategory>(downEntity);
             return true;
         }
 
@@ -322,7 +322,7 @@ namespace Song.ServiceImpls
         {
             WhereClip wc = DownloadInfo._.Di_Id > -1;
             // A null, zero or negative Dc_id means no category filter.
-            if (Dc_id != null) { if (Dc_id > 0) { wc.And(DownloadInfo._.Dc_Id == Dc_id); ; } }
+            if (Dc_id != null) { if (Dc_id > 0) { wc.And(DownloadInfo._.Dc_Id == Dc_id); } }
             if (isDel.HasValue) { wc.And(DownloadInfo._.Di_IsDel == isDel); }
             if (searTxt != null && searTxt.Trim() != "") { wc.And(DownloadInfo._.Di_Name.Like("%" + searTxt + "%")); }
             countSum = Gateway.Default.Count<DownloadInfo>(wc);
@@ -345,7 +345,7 @@ namespace Song.ServiceImpls
             {
                 // The type is matched case-insensitively. Null or any other value falls through to
                 // the default ordering below.
-                switch ((type).ToLower())
+                switch (type.ToLower())
                 {
                     case "hot":
                         // This orders only by the flag. Entries with the same flag come in
@@ -372,12 +372,12 @@ namespace Song.ServiceImpls
         public DownloadInfo[] GetDownload(int? dc_id, string type, bool? isDel, bool? isShow, int count)
         {
             WhereClip wc = DownloadInfo._.Di_Id > -1;
-            if (dc_id != null) { if (dc_id > 0) { wc.And(DownloadInfo._.Dc_Id == dc_id); ; } }
+            if (dc_id != null) { if (dc_id > 0) { wc.And(DownloadInfo._.Dc_Id == dc_id); } }
             if (isDel.HasValue) { wc.And(DownloadInfo._.Di_IsDel == isDel); }
             if (isShow.HasValue) { wc.And(DownloadInfo._.Di_IsShow == isShow); }
             if (type != null)
             {
-                switch ((type).ToLower())
+                switch (type.ToLower())
                 {
                     case "hot":
                         return Gateway.Default.From<DownloadInfo>().Where(wc).OrderBy(DownloadInfo._.Di_IsHot.Desc).ToArray<DownloadInfo>(count);

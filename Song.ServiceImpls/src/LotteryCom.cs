@@ -174,11 +174,9 @@ namespace Song.ServiceImpls
             where.And(Lottery._.Lott_StartTime <= DateTime.Now);
             where.And(Lottery._.Lott_EndTime >= Convert.ToDateTime(DateTime.Now.ToString("yyyy/MM/dd")));
 
-            Lottery lott = Gateway.Default.From<Lottery>()
+            return Gateway.Default.From<Lottery>()
                 .Where(where)
                 .ToFirst<Lottery>();
-
-            return lott;
         }
 
         public Lottery[] LotteryPager(string name, int? theme, bool? isUse
@@ -275,20 +273,20 @@ namespace Song.ServiceImpls
         /// <summary>
         /// 抽奖处理，从最后一个奖项开始依次按中奖率抽取，抽中即保存记录
         /// </summary>
-        /// <param name="prizis"></param>
+        /// <param name="prizes"></param>
         /// <param name="lottId"></param>
         /// <param name="mobile"></param>
         /// <param name="uid"></param>
         /// <param name="cardid"></param>
         /// <param name="log"></param>
         /// <returns></returns>
-        private LotteryPrize _lottery(LotteryPrize[] prizis, int lottId, string mobile, string uid, int cardid, CardVisitorLogs log)
+        private LotteryPrize _lottery(LotteryPrize[] prizes, int lottId, string mobile, string uid, int cardid, CardVisitorLogs log)
         {
             LotteryPrize pw = null;
 
-            for (int i = prizis.Length - 1; i >= 0; i--)
+            for (int i = prizes.Length - 1; i >= 0; i--)
             {
-                LotteryPrize prize = prizis[i];
+                LotteryPrize prize = prizes[i];
                 if (!prize.LPri_IsUse) continue;
                 if (prize.LPri_Count < 1) continue;
                 if (prize.LPri_Count - prize.LPri_SuccessCount < 1) continue;

@@ -107,12 +107,9 @@ namespace Song.ServiceImpls
                     // NullReferenceException, and a non-integer value throws FormatException.
                     // Either way the whole batch is rolled back, so no category is half-reordered.
                     xDoc.LoadXml(xml);
-                    XmlNodeList xinidList = xDoc.SelectSingleNode("nodes").ChildNodes;
+                    XmlNodeList nodeList = xDoc.SelectSingleNode("nodes").ChildNodes;
 
-                    XmlNode xn = xDoc.SelectSingleNode("nodes");
-                    XmlElement xe = (XmlElement)xn;
-
-                    foreach (XmlNode xni in xinidList)
+                    foreach (XmlNode xni in nodeList)
                     {
                         XmlElement xel = (XmlElement)xni;
                         Int32 cid = Convert.ToInt32(xel.Attributes["id"].Value);
@@ -550,28 +547,28 @@ namespace Song.ServiceImpls
         /// <param name="id"></param>
         public bool AlbumRemoveDown(int id)
         {
-            PictureAlbum pc = Gateway.Default.From<PictureAlbum>().Where(PictureAlbum._.Pa_Id == id).ToFirst<PictureAlbum>();
-            int newTax = pc.Pa_Tax;
+            PictureAlbum pa = Gateway.Default.From<PictureAlbum>().Where(PictureAlbum._.Pa_Id == id).ToFirst<PictureAlbum>();
+            int newTax = pa.Pa_Tax;
 
             // The swap is with the next larger Pa_Tax, and false is returned when the album is
             // already last.
-            PictureAlbum pcUp = Gateway.Default.From<PictureAlbum>().Where(PictureAlbum._.Pa_Tax > newTax)
+            PictureAlbum paUp = Gateway.Default.From<PictureAlbum>().Where(PictureAlbum._.Pa_Tax > newTax)
                 .OrderBy(PictureAlbum._.Pa_Tax.Asc).ToFirst<PictureAlbum>();
-            if (pcUp == null)
+            if (paUp == null)
             {
                 return false;
             }
 
-            pc.Pa_Tax = pcUp.Pa_Tax;
-            pcUp.Pa_Tax = newTax;
+            pa.Pa_Tax = paUp.Pa_Tax;
+            paUp.Pa_Tax = newTax;
 
             DbTransaction tran = Gateway.Default.BeginTransaction();
             try
             {
                 try
                 {
-                    Gateway.Default.Save<PictureAlbum>(pc, tran);
-                    Gateway.Default.Save<PictureAlbum>(pcUp, tran);
+                    Gateway.Default.Save<PictureAlbum>(pa, tran);
+                    Gateway.Default.Save<PictureAlbum>(paUp, tran);
                     tran.Commit();
                 }
                 catch

@@ -15,7 +15,7 @@ namespace Song.ServiceImpls
         /// Video lists sort by the cover flag ascending, then by Vi_Tax descending, so within each
         /// flag group higher-numbered items come first.
         /// </summary>
-        private OrderByClip piOrder = Entities.VideoInfo._.Vi_IsCover.Asc && Entities.VideoInfo._.Vi_Tax.Desc;
+        private OrderByClip viOrder = Entities.VideoInfo._.Vi_IsCover.Asc && Entities.VideoInfo._.Vi_Tax.Desc;
 
         /// <summary>
         /// Appends the new category at the end of the display order. If the table is empty, Max
@@ -70,8 +70,6 @@ namespace Song.ServiceImpls
             {
                 doc.LoadXml(xml);
                 XmlNodeList ns = doc.SelectSingleNode("nodes").ChildNodes;
-                XmlNode nodes = doc.SelectSingleNode("nodes");
-                XmlElement nodes_ = (XmlElement)nodes;
 
                 foreach (XmlNode n in ns)
                 {
@@ -556,14 +554,14 @@ namespace Song.ServiceImpls
                     );
                 // Both pid and paid must match existing rows, because the results are used without
                 // a null check.
-                VideoInfo ti = VideoSingle(pid);
-                VideoAlbum ti2 = AlbumSingle(paid);
+                VideoInfo vi = VideoSingle(pid);
+                VideoAlbum va = AlbumSingle(paid);
                 // The album's cover paths are copied from the chosen video, so they change only
                 // when the cover is set again.
-                ti2.Va_Cover = ti.Vi_FilePath;
-                ti2.Va_CoverSmall = ti.Vi_FilePathSmall;
+                va.Va_Cover = vi.Vi_FilePath;
+                va.Va_CoverSmall = vi.Vi_FilePathSmall;
 
-                Gateway.Default.Save<VideoAlbum>(ti2, tran);
+                Gateway.Default.Save<VideoAlbum>(va, tran);
                 tran.Commit();
 
             }
@@ -613,9 +611,9 @@ namespace Song.ServiceImpls
 
             if (count < 1)
             {
-                return Gateway.Default.From<VideoInfo>().Where(wc).OrderBy(piOrder).OrderBy(VideoInfo._.Vi_CrtTime.Desc).ToArray<VideoInfo>();
+                return Gateway.Default.From<VideoInfo>().Where(wc).OrderBy(viOrder).OrderBy(VideoInfo._.Vi_CrtTime.Desc).ToArray<VideoInfo>();
             }
-            return Gateway.Default.From<VideoInfo>().Where(wc).OrderBy(piOrder).OrderBy(VideoInfo._.Vi_CrtTime.Desc).ToArray<VideoInfo>(count);
+            return Gateway.Default.From<VideoInfo>().Where(wc).OrderBy(viOrder).OrderBy(VideoInfo._.Vi_CrtTime.Desc).ToArray<VideoInfo>(count);
         }
 
         public VideoInfo[] GetVideoPager(int? pa_id, int size, int index, out int countSum)
@@ -658,7 +656,7 @@ namespace Song.ServiceImpls
 
             // index is 1-based. For example, size 10 and index 3 skip 20 rows and return rows 21
             // to 30.
-            return Gateway.Default.From<VideoInfo>().Where(wc).OrderBy(piOrder).ToArray<VideoInfo>(size, (index - 1) * size);
+            return Gateway.Default.From<VideoInfo>().Where(wc).OrderBy(viOrder).ToArray<VideoInfo>(size, (index - 1) * size);
         }
 
         private void _Delete(VideoInfo entity)

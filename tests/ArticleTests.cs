@@ -8,7 +8,7 @@ using Song.ServiceInterfaces;
 
 namespace Song.Tests
 {
-    /// <summary>The article jobs (issue 5), called as the site's pages call them.</summary>
+    /// <summary>The article jobs (ArticleCom), called as the site's pages call them.</summary>
     [TestClass]
     public class ArticleTests : TestDatabase
     {

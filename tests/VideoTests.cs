@@ -8,7 +8,7 @@ using Song.ServiceInterfaces;
 
 namespace Song.Tests
 {
-    /// <summary>Issue 10: the jobs of VideoCom (sorts, albums, videos) and the rules they rest on.</summary>
+    /// <summary>The jobs of VideoCom (sorts, albums, videos) and the rules they rest on.</summary>
     [TestClass]
     public class VideoTests : TestDatabase
     {
